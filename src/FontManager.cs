@@ -20,6 +20,10 @@ namespace FitFontFinder
         //パラメータ
         public FontParameter Parameter { get; private set; } = new FontParameter();
 
+        // A family from a disposed PrivateFontCollection draws nothing, so the collection of
+        // each added font is kept as long as the manager lives.
+        private readonly List<PrivateFontCollection> FontCollections = new List<PrivateFontCollection>();
+
         private const string FontFileFilter = @"フォントファイル(*.otf, *.ttf, *.ttc)|*.otf;*.ttf;*.ttc";
 
         public FontManager()
@@ -65,28 +69,29 @@ namespace FitFontFinder
                     continue;
                 }
 
-                using (var collection = new PrivateFontCollection())
+                var collection = new PrivateFontCollection();
+                collection.AddFontFile(file);
+                // Files yielding zero or several families, such as a multi-face .ttc, are
+                // rejected and dropped from the saved list.
+                if (collection.Families.Length != 1)
                 {
-                    collection.AddFontFile(file);
-                    // Files yielding zero or several families, such as a multi-face .ttc, are
-                    // rejected and dropped from the saved list.
-                    if (collection.Families.Length != 1)
-                    {
-                        result.Add(file);
-                        continue;
-                    }
+                    collection.Dispose();
+                    result.Add(file);
+                    continue;
+                }
 
-                    var f = collection.Families[0];
-                    // A family whose name already exists, installed or added earlier, is skipped
-                    // and its file forgotten, so each name maps to one row.
-                    if (AllFontItems.Find(row => row.FontName == f.Name) == null)
-                    {
-                        AllFontItems.Add(new FontDataGridViewRow(f, file));
-                    }
-                    else
-                    {
-                        result.Add(file);
-                    }
+                var f = collection.Families[0];
+                // A family whose name already exists, installed or added earlier, is skipped
+                // and its file forgotten, so each name maps to one row.
+                if (AllFontItems.Find(row => row.FontName == f.Name) == null)
+                {
+                    AllFontItems.Add(new FontDataGridViewRow(f, file));
+                    FontCollections.Add(collection);
+                }
+                else
+                {
+                    collection.Dispose();
+                    result.Add(file);
                 }
             }
 
@@ -150,27 +155,28 @@ namespace FitFontFinder
             // enter AddingFiles.
             foreach (var path in files)
             {
-                using (var collection = new PrivateFontCollection())
+                var collection = new PrivateFontCollection();
+                collection.AddFontFile(path);
+                if (collection.Families.Length != 1)
                 {
-                    collection.AddFontFile(path);
-                    if (collection.Families.Length != 1)
-                    {
-                        result1 += path + "\n";
-                        continue;
-                    }
+                    collection.Dispose();
+                    result1 += path + "\n";
+                    continue;
+                }
 
-                    var f = collection.Families[0];
-                    if (AllFontItems.Find(row => row.FontName == f.Name) == null)
-                    {
-                        AllFontItems.Add(new FontDataGridViewRow(f, path));
-                        result2 += f.Name + "\n";
-                        // Only files that produced a new row are remembered for the next session.
-                        settings.AddingFiles.Add(path);
-                    }
-                    else
-                    {
-                        result3 += f.Name + "\n";
-                    }
+                var f = collection.Families[0];
+                if (AllFontItems.Find(row => row.FontName == f.Name) == null)
+                {
+                    AllFontItems.Add(new FontDataGridViewRow(f, path));
+                    FontCollections.Add(collection);
+                    result2 += f.Name + "\n";
+                    // Only files that produced a new row are remembered for the next session.
+                    settings.AddingFiles.Add(path);
+                }
+                else
+                {
+                    collection.Dispose();
+                    result3 += f.Name + "\n";
                 }
             }
             // Up to three message boxes appear: unreadable files, added fonts, then skipped

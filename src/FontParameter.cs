@@ -107,13 +107,19 @@ namespace FitFontFinder {
             BackColorGradation.EndColor = settings.BackGradationEndColor;
             BackColorGradation.Direction = settings.BackGradationDirection;
 
+            // An image chosen before is loaded again from its file; with no image the saved path
+            // reads back empty.
+            if ( !string.IsNullOrEmpty( settings.BackImageFilePath ) ) BackImage = new ImageParameter( settings.BackImageFilePath );
             BackImage.FilePath = settings.BackImageFilePath;
             BackImage.Triming = settings.BackImageTriming;
             BackImage.Opacity = settings.BackImageOpacity;
+            BackImage.UpdateAdjustImage();
 
+            if ( !string.IsNullOrEmpty( settings.ForeImageFilePath ) ) ForeImage = new ImageParameter( settings.ForeImageFilePath );
             ForeImage.FilePath = settings.ForeImageFilePath;
             ForeImage.Triming = settings.ForeImageTriming;
             ForeImage.Opacity = settings.ForeImageOpacity;
+            ForeImage.UpdateAdjustImage();
 
             // Locations are stored as ints and cast back to LocationType here, matching the int
             // casts in ApplySetting.

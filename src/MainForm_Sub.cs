@@ -532,6 +532,7 @@ namespace FitFontFinder
         //なし[Click]
         private void NoColorToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            Parameter.BackColorGradation.Enabled = false;
             Parameter.BackColor = System.Drawing.Color.Transparent;
             FontMng.ResetImages();
         }
@@ -795,7 +796,9 @@ namespace FitFontFinder
             //コピーする画像を用意
             var Row = (FontDataGridViewRow)FontDataGridView.SelectedRows[0];
             //背景を付けてクリップボードにコピー
-            using (var Img = new System.Drawing.Bitmap(Row.FontImage.Width, Row.FontImage.Height))
+            // The clipboard keeps the image itself until another program asks for it, so it is
+            // not disposed here.
+            var Img = new System.Drawing.Bitmap(Row.FontImage.Width, Row.FontImage.Height);
             using (var G = System.Drawing.Graphics.FromImage(Img))
             using (System.Drawing.Brush Bru = new System.Drawing.SolidBrush(System.Drawing.Color.White))
             {

@@ -74,6 +74,7 @@ namespace FitFontFinder.Effect
                         // temporary's image then belongs to this object.
                         SourceImage?.Dispose();
                         SourceImage = p.SourceImage;
+                        FilePath = df.FileName;
                         Triming = p.Triming;
                         Opacity = p.Opacity;
                         UpdateAdjustImage();
