@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -29,11 +30,11 @@ namespace FitFontFinder.Tests
             ClearSets();
         }
 
-        /// <summary>A restart: the settings are read back from the saved file.</summary>
+        /// <summary>A restart: a new Settings.Default reads the saved file back.</summary>
         public static void Restart()
         {
-            ClearSets();
-            Settings.Default.Reload();
+            typeof(Settings).GetField("defaultInstance", BindingFlags.Static | BindingFlags.NonPublic)
+                            .SetValue(null, SettingsBase.Synchronized(new Settings()));
         }
 
         static void ClearSets()
