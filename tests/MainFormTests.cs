@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using FitFontFinder.Effect;
@@ -296,6 +297,102 @@ namespace FitFontFinder.Tests
             // one is there.
             Ui.Click(Form, "ImageCopyToolStripMenuItem");
             Assert.True(Clipboard.ContainsImage());
+        }
+
+        [Fact]
+        public void StarColumnTogglesAFavouriteAndFavouritesSortFirst()
+        {
+            var grid = Ui.Grid(Form);
+            var row = (FontDataGridViewRow)grid.Rows[grid.Rows.Count - 1];
+
+            Ui.ClickCell(Form, row, FontDataGridViewRow.FavoriteColumnIndex);
+            Assert.True(row.IsFavorite);
+            Assert.Equal(0, row.Index);
+
+            Ui.ClickCell(Form, row, FontDataGridViewRow.FavoriteColumnIndex);
+            Assert.False(row.IsFavorite);
+            var names = grid.Rows.Cast<FontDataGridViewRow>().Select(r => r.FontName).ToList();
+            Assert.Equal(names.OrderBy(n => n, StringComparer.CurrentCulture), names);
+        }
+
+        [Fact]
+        public void FavouriteDialogSetsFavouritesOnOkOnlyAndSelectsAll()
+        {
+            var row = (FontDataGridViewRow)Ui.Grid(Form).Rows[1];
+            bool allChecked = false, allAfterUncheck = true, allAfterRecheck = false;
+            Ui.WhenShown(f =>
+            {
+                var list = Ui.Control<CheckedListBox>(f, "RowsCheckedListBox");
+                var all = Ui.Control<CheckBox>(f, "AllSelectCheckBox");
+                all.Checked = true;
+                allChecked = list.CheckedItems.Count == list.Items.Count;
+                list.SetItemChecked(0, false);
+                allAfterUncheck = all.Checked;
+                list.SetItemChecked(0, true);
+                allAfterRecheck = all.Checked;
+                Ui.Control<Button>(f, "Cancel").PerformClick();
+            });
+            Ui.Click(Form, "FavoriteToolStripMenuItem");
+            Assert.True(allChecked);
+            Assert.False(allAfterUncheck);
+            Assert.True(allAfterRecheck);
+            Assert.DoesNotContain(Ui.Manager(Form).AllFontItems, r => r.IsFavorite);
+
+            Ui.WhenShown(f =>
+            {
+                var list = Ui.Control<CheckedListBox>(f, "RowsCheckedListBox");
+                list.SetItemChecked(list.Items.IndexOf(row), true);
+                Ui.Control<Button>(f, "OK").PerformClick();
+            });
+            Item<ToolStripButton>("FavoriteToolStripButton").PerformClick();
+            Assert.True(row.IsFavorite);
+            Assert.Equal(0, row.Index);
+        }
+
+        [Fact]
+        public void HideColumnHidesARowAfterItsQuestionAndTheShowDialogShowsItAgain()
+        {
+            var row = (FontDataGridViewRow)Ui.Grid(Form).Rows[1];
+
+            Ui.Answer(DialogResult.No);
+            Ui.ClickCell(Form, row, FontDataGridViewRow.HideColumnIndex);
+            Assert.True(row.Visible);
+
+            Ui.Answer(DialogResult.Yes);
+            Ui.ClickCell(Form, row, FontDataGridViewRow.HideColumnIndex);
+            Assert.False(row.Visible);
+
+            // A hidden row keeps its old preview; showing it again redraws it.
+            Item<RichTextBox>("FontRichTextBox").Text = "Abc";
+            var stale = Ui.Signature(row.FontImage);
+            Ui.WhenShown(f =>
+            {
+                Ui.Control<CheckBox>(f, "AllSelectCheckBox").Checked = true;
+                Ui.Control<Button>(f, "OK").PerformClick();
+            });
+            Ui.Click(Form, "ShowFontToolStripMenuItem");
+            Assert.True(row.Visible);
+            Assert.NotEqual(stale, Ui.Signature(row.FontImage));
+        }
+
+        [Fact]
+        public void SavesThePreviewInTheFormatOfTheChosenFileType()
+        {
+            Ui.FirstRow(Form).Selected = true;
+            var formats = new[]
+            {
+                ("bmp", new byte[] { 0x42, 0x4D }), ("jpg", new byte[] { 0xFF, 0xD8 }),
+                ("png", new byte[] { 0x89, 0x50 }), ("gif", new byte[] { 0x47, 0x49 }),
+            };
+            for (int i = 0; i < formats.Length; i++)
+            {
+                var (extension, magic) = formats[i];
+                var file = Path.Combine(Path.GetTempPath(), "fitfontfinder-test." + extension);
+                File.Delete(file);
+                Ui.ChooseFile(file, i + 1);
+                Ui.Click(Form, "SaveToolStripMenuItem");
+                Assert.Equal(magic, File.ReadAllBytes(file).Take(2).ToArray());
+            }
         }
 
         [Fact]
