@@ -556,6 +556,7 @@ namespace FitFontFinder
             this.BackImageToolStripMenuItem.Name = "BackImageToolStripMenuItem";
             this.BackImageToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
             this.BackImageToolStripMenuItem.Text = "背景イメージ(&I)";
+            this.BackImageToolStripMenuItem.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // ImageContextMenuStrip
             // 
@@ -605,6 +606,7 @@ namespace FitFontFinder
             this.BackImageToolStripSplitButton.Size = new System.Drawing.Size(32, 22);
             this.BackImageToolStripSplitButton.ToolTipText = "背景イメージ";
             this.BackImageToolStripSplitButton.ButtonClick += new System.EventHandler(this.BackImageToolStripSplitButton_ButtonClick);
+            this.BackImageToolStripSplitButton.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // ForeImageToolStripMenuItem
             // 
@@ -612,7 +614,8 @@ namespace FitFontFinder
             this.ForeImageToolStripMenuItem.Image = global::FitFontFinder.Properties.Resources.ForeImage;
             this.ForeImageToolStripMenuItem.Name = "ForeImageToolStripMenuItem";
             this.ForeImageToolStripMenuItem.Size = new System.Drawing.Size(180, 22);
-            this.ForeImageToolStripMenuItem.Text = "前景イメージ'(&F)";
+            this.ForeImageToolStripMenuItem.Text = "前景イメージ(&F)";
+            this.ForeImageToolStripMenuItem.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // LocationToolStripMenuItem
             // 
@@ -639,6 +642,7 @@ namespace FitFontFinder
             this.TextLocationToolStripMenuItem.Name = "TextLocationToolStripMenuItem";
             this.TextLocationToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.TextLocationToolStripMenuItem.Text = "テキストの配置(&T)";
+            this.TextLocationToolStripMenuItem.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // LocationContextMenuStrip
             // 
@@ -737,6 +741,7 @@ namespace FitFontFinder
             this.BackImageLocationToolStripMenuItem.Name = "BackImageLocationToolStripMenuItem";
             this.BackImageLocationToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.BackImageLocationToolStripMenuItem.Text = "背景イメージの配置(&B)";
+            this.BackImageLocationToolStripMenuItem.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // ForeImageLocationToolStripMenuItem
             // 
@@ -744,6 +749,7 @@ namespace FitFontFinder
             this.ForeImageLocationToolStripMenuItem.Name = "ForeImageLocationToolStripMenuItem";
             this.ForeImageLocationToolStripMenuItem.Size = new System.Drawing.Size(182, 22);
             this.ForeImageLocationToolStripMenuItem.Text = "前景イメージの配置(&F)";
+            this.ForeImageLocationToolStripMenuItem.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // EffectToolStripSeparator2
             // 
@@ -946,6 +952,7 @@ namespace FitFontFinder
             this.ForeImageToolStripSplitButton.Size = new System.Drawing.Size(32, 22);
             this.ForeImageToolStripSplitButton.ToolTipText = "前景イメージ";
             this.ForeImageToolStripSplitButton.ButtonClick += new System.EventHandler(this.ForeImageToolStripSplitButton_ButtonClick);
+            this.ForeImageToolStripSplitButton.DropDownOpening += new System.EventHandler(this.SharedDropDown_DropDownOpening);
             // 
             // LocationToolStripDropDownButton
             // 

@@ -578,6 +578,16 @@ namespace FitFontFinder
             ImageSelectToolStripMenuItem.PerformClick();
         }
 
+        //共有メニューを開く項目[DropDownOpening]
+        private void SharedDropDown_DropDownOpening(object sender, EventArgs e)
+        {
+            // The image and location menus are shared, and their Opening handlers find their
+            // target from OwnerItem; Mono does not set it to the item that opens the menu, as
+            // .NET does, so that item sets it here.
+            var Item = (ToolStripDropDownItem)sender;
+            Item.DropDown.OwnerItem = Item;
+        }
+
         //背景／前景イメージメニュー[Opening]
         private void ImageContextMenuStrip_Opening(object sender, CancelEventArgs e)
         {

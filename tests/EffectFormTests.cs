@@ -1,8 +1,8 @@
 using System;
-using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using FitFontFinder.Effect;
 using FitFontFinder.Module;
@@ -38,6 +38,16 @@ namespace FitFontFinder.Tests
         FontParameter Parameter => Ui.Manager(Form).Parameter;
 
         Image Preview => Ui.FirstRow(Form).FontImage;
+
+        /// <summary>Opens the menus along a path, as a click on each would, then clicks its last item.</summary>
+        void Open(params string[] path)
+        {
+            var menus = path.Take(path.Length - 1).Select(name => Ui.Get<ToolStripMenuItem>(Form, name)).ToList();
+            menus.ForEach(menu => menu.ShowDropDown());
+            Ui.Click(Form, path.Last());
+            menus.Reverse();
+            menus.ForEach(menu => menu.HideDropDown());
+        }
 
         [Fact]
         public void SizeFormRedrawsThePreviewsAtTheChosenSize()
@@ -91,7 +101,7 @@ namespace FitFontFinder.Tests
                 Ui.Control<NumericUpDown>(f, "OpacityNum").Value = 50;
                 Ui.Control<Button>(f, "OK").PerformClick();
             });
-            Ui.Get<ToolStripSplitButton>(Form, "BackImageToolStripSplitButton").PerformButtonClick();
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageSelectToolStripMenuItem");
 
             var back = Parameter.BackImage;
             Assert.Equal(Picture, back.FilePath);
@@ -106,7 +116,7 @@ namespace FitFontFinder.Tests
 
             // イメージ設定 trims the current image again; キャンセル leaves it.
             Ui.WhenShown(f => Ui.Control<Button>(f, "Cancel").PerformClick());
-            Ui.Click(Form, "ImageSettingToolStripMenuItem");
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageSettingToolStripMenuItem");
             Assert.Equal(new Rectangle(0, 0, 30, 40), back.Triming);
             Ui.WhenShown(f =>
             {
@@ -114,10 +124,10 @@ namespace FitFontFinder.Tests
                 Ui.Control<NumericUpDown>(f, "OpacityNum").Value = 100;
                 Ui.Control<Button>(f, "OK").PerformClick();
             });
-            Ui.Click(Form, "ImageSettingToolStripMenuItem");
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageSettingToolStripMenuItem");
             Assert.True(Ui.HasColor(Preview, Color.Lime));
 
-            Ui.Click(Form, "ImageDeleteToolStripMenuItem");
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageDeleteToolStripMenuItem");
             Assert.False(back.HasImage);
             Assert.False(Ui.HasColor(Preview, Color.Lime));
         }
@@ -132,18 +142,11 @@ namespace FitFontFinder.Tests
             Assert.True(Parameter.ForeImage.HasImage);
 
             // The shared location menu acts on the item that opened it.
-            var locations = Ui.Get<ContextMenuStrip>(Form, "LocationContextMenuStrip");
-            void Place(string target, string location)
-            {
-                locations.OwnerItem = Ui.Get<ToolStripItem>(Form, target);
-                Ui.Raise(Form, "LocationContextMenuStrip_Opening", new CancelEventArgs(), locations);
-                Ui.Click(Form, location);
-            }
-            Place("ForeImageLocationToolStripMenuItem", "LocationTopLeftToolStripMenuItem");
+            Open("EffectToolStripMenuItem", "LocationToolStripMenuItem", "ForeImageLocationToolStripMenuItem", "LocationTopLeftToolStripMenuItem");
             Assert.Equal(LocationType.TopLeft, Parameter.ForeImage.ImageLocation.Location);
             Assert.Equal(Color.Blue.ToArgb(), ((Bitmap)Preview).GetPixel(0, 0).ToArgb());
 
-            Place("TextLocationToolStripMenuItem", "LocationBottomRightToolStripMenuItem");
+            Open("EffectToolStripMenuItem", "LocationToolStripMenuItem", "TextLocationToolStripMenuItem", "LocationBottomRightToolStripMenuItem");
             Assert.Equal(LocationType.BottomRight, Parameter.TextLocation.Location);
             Assert.Equal(LocationType.TopLeft, Parameter.ForeImage.ImageLocation.Location);
         }
