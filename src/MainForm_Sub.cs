@@ -806,8 +806,8 @@ namespace FitFontFinder
             //コピーする画像を用意
             var Row = (FontDataGridViewRow)FontDataGridView.SelectedRows[0];
             //背景を付けてクリップボードにコピー
-            // The clipboard keeps the image itself until another program asks for it, so it is
-            // not disposed here.
+            // Mono's clipboard keeps the image itself until another program asks for it, so it
+            // is not disposed here.
             var Img = new System.Drawing.Bitmap(Row.FontImage.Width, Row.FontImage.Height);
             using (var G = System.Drawing.Graphics.FromImage(Img))
             using (System.Drawing.Brush Bru = new System.Drawing.SolidBrush(System.Drawing.Color.White))
