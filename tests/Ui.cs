@@ -27,7 +27,9 @@ namespace FitFontFinder.Tests
         public static void FreshSettings()
         {
             Settings.Default.Reset();
-            ClearSets();
+            Settings.Default.AddingFiles.Clear();
+            Settings.Default.HideFontNames.Clear();
+            Settings.Default.FavoriteFontNames.Clear();
         }
 
         /// <summary>A restart: a new Settings.Default reads the saved file back.</summary>
@@ -35,13 +37,6 @@ namespace FitFontFinder.Tests
         {
             typeof(Settings).GetField("defaultInstance", BindingFlags.Static | BindingFlags.NonPublic)
                             .SetValue(null, SettingsBase.Synchronized(new Settings()));
-        }
-
-        static void ClearSets()
-        {
-            Settings.Default.AddingFiles.Clear();
-            Settings.Default.HideFontNames.Clear();
-            Settings.Default.FavoriteFontNames.Clear();
         }
 
         public static MainForm Start()
@@ -82,10 +77,10 @@ namespace FitFontFinder.Tests
         public static FontDataGridViewRow FirstRow(MainForm form) => (FontDataGridViewRow)Grid(form).Rows[0];
 
         /// <summary>Calls a handler of the form as its event would.</summary>
-        public static void Raise(object owner, string handler, EventArgs e = null, object sender = null)
+        public static void Raise(object owner, string handler, EventArgs e = null)
         {
             owner.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic)
-                 .Invoke(owner, new object[] { sender ?? owner, e ?? EventArgs.Empty });
+                 .Invoke(owner, new object[] { owner, e ?? EventArgs.Empty });
         }
 
         /// <summary>A left click on a cell of the font list.</summary>
