@@ -217,7 +217,7 @@ namespace FitFontFinder
             // Paste is offered only when the clipboard holds Unicode text, which matches the
             // format Paste uses below.
             var dat = Clipboard.GetDataObject();
-            PasteToolStripMenuItem.Enabled = dat.GetDataPresent(DataFormats.UnicodeText);
+            PasteToolStripMenuItem.Enabled = dat?.GetDataPresent(DataFormats.UnicodeText) == true;
         }
 
         //元に戻す[Click]

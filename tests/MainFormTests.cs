@@ -63,22 +63,35 @@ namespace FitFontFinder.Tests
         public void EditMenuActsOnTheTextBox()
         {
             var text = Item<RichTextBox>("FontRichTextBox");
+            var edit = Item<ToolStripMenuItem>("EditToolStripMenuItem");
+            void Choose(string item)
+            {
+                edit.ShowDropDown();
+                Ui.Click(Form, item);
+                edit.HideDropDown();
+            }
             text.Text = "Hello";
-
             text.Select(0, 2);
-            Ui.Click(Form, "CutToolStripMenuItem");
+
+            // 編集 opens with nothing ever copied, and offers paste only once there is text.
+            Clipboard.Clear();
+            edit.ShowDropDown();
+            Assert.False(Item<ToolStripMenuItem>("PasteToolStripMenuItem").Enabled);
+            edit.HideDropDown();
+
+            Choose("CutToolStripMenuItem");
             Assert.Equal("llo", text.Text);
             Assert.Equal("He", Clipboard.GetText());
 
             text.Select(text.TextLength, 0);
-            Ui.Click(Form, "PasteToolStripMenuItem");
+            Choose("PasteToolStripMenuItem");
             Assert.Equal("lloHe", text.Text);
             Assert.Equal("lloHe", Parameter.Text);
 
-            Ui.Click(Form, "AllSelectToolStripMenuItem");
+            Choose("AllSelectToolStripMenuItem");
             Assert.Equal(text.TextLength, text.SelectionLength);
 
-            Ui.Click(Form, "UndoToolStripMenuItem");
+            Choose("UndoToolStripMenuItem");
             Assert.NotEqual("lloHe", text.Text);
         }
 
