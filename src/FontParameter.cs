@@ -144,12 +144,13 @@ namespace FitFontFinder {
         }
 
         /// <summary>
-        /// Resets only the styling below; Text, TextSize, the font style flags, BorderColor and the
-        /// text gradation keep their values.
+        /// Resets only the styling below; Text, TextSize, the font style flags and BorderColor keep
+        /// their values.
         /// </summary>
         public void Reset() {
             AntiAliasing = true;
             TextColor = Color.Black;
+            TextColorGradation = new GradationParameter();
             BorderSize = 0;
             BorderLineJoin = LineJoin.Round;
             IsVertical = false;

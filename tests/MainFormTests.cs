@@ -274,13 +274,13 @@ namespace FitFontFinder.Tests
             Assert.Equal(RotateFlipType.RotateNoneFlipNone, p.RotateFlip);
             Assert.Equal(Color.Transparent, p.BackColor);
             Assert.False(p.BackColorGradation.Enabled);
+            Assert.False(p.TextColorGradation.Enabled);
             Assert.Equal(LocationType.Center, p.TextLocation.Location);
 
             Assert.Equal("x", p.Text);
             Assert.Equal(40, p.TextSize);
             Assert.True(p.Bold);
             Assert.Equal(Color.Red, p.BorderColor);
-            Assert.True(p.TextColorGradation.Enabled);
         }
 
         [Fact]
