@@ -133,6 +133,24 @@ namespace FitFontFinder.Tests
         }
 
         [Fact]
+        public void AFileThatIsNotAnImageIsReportedAndTheImageKept()
+        {
+            var notImage = Path.Combine(Path.GetTempPath(), "fitfontfinder-notimage.png");
+            File.WriteAllText(notImage, "hello");
+            Ui.ChooseFile(Picture, next: f => Ui.Control<Button>(f, "OK").PerformClick());
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageSelectToolStripMenuItem");
+            var image = Parameter.BackImage.SourceImage;
+
+            bool told = false;
+            Ui.ChooseFile(notImage, 2, f => { told = true; f.DialogResult = DialogResult.OK; });
+            Open("EffectToolStripMenuItem", "BackImageToolStripMenuItem", "ImageSelectToolStripMenuItem");
+            Assert.True(told);
+            Assert.Same(image, Parameter.BackImage.SourceImage);
+            Assert.Equal(Picture, Parameter.BackImage.FilePath);
+            Assert.True(Form.Visible);
+        }
+
+        [Fact]
         public void ForeImageCoversTheTextAndPlacementMovesIt()
         {
             var text = Ui.Get<RichTextBox>(Form, "FontRichTextBox");

@@ -35,9 +35,13 @@ namespace FitFontFinder.Effect
             }
             catch (FileNotFoundException e)
             {
-                // Only a missing file is caught here. SourceImage stays null, and SetImage checks
-                // for that.
+                // A missing file is reported here; it and a file that is not an image (below)
+                // leave SourceImage null, and SetImage checks for that.
                 MessageBox.Show(e.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            catch (System.OutOfMemoryException)
+            {
+                // GDI+ reports a file that is not an image this way.
             }
         }
 
