@@ -39,15 +39,7 @@ namespace FitFontFinder.Tests
 
         Image Preview => Ui.FirstRow(Form).FontImage;
 
-        /// <summary>Opens the menus along a path, as a click on each would, then clicks its last item.</summary>
-        void Open(params string[] path)
-        {
-            var menus = path.Take(path.Length - 1).Select(name => Ui.Get<ToolStripMenuItem>(Form, name)).ToList();
-            menus.ForEach(menu => menu.ShowDropDown());
-            Ui.Click(Form, path.Last());
-            menus.Reverse();
-            menus.ForEach(menu => menu.HideDropDown());
-        }
+        void Open(params string[] path) => Ui.Open(Form, path);
 
         [Fact]
         public void SizeFormRedrawsThePreviewsAtTheChosenSize()

@@ -64,12 +64,6 @@ namespace FitFontFinder.Tests
         {
             var text = Item<RichTextBox>("FontRichTextBox");
             var edit = Item<ToolStripMenuItem>("EditToolStripMenuItem");
-            void Choose(string item)
-            {
-                edit.ShowDropDown();
-                Ui.Click(Form, item);
-                edit.HideDropDown();
-            }
             text.Text = "Hello";
             text.Select(0, 2);
 
@@ -79,19 +73,19 @@ namespace FitFontFinder.Tests
             Assert.False(Item<ToolStripMenuItem>("PasteToolStripMenuItem").Enabled);
             edit.HideDropDown();
 
-            Choose("CutToolStripMenuItem");
+            Ui.Open(Form, "EditToolStripMenuItem", "CutToolStripMenuItem");
             Assert.Equal("llo", text.Text);
             Assert.Equal("He", Clipboard.GetText());
 
             text.Select(text.TextLength, 0);
-            Choose("PasteToolStripMenuItem");
+            Ui.Open(Form, "EditToolStripMenuItem", "PasteToolStripMenuItem");
             Assert.Equal("lloHe", text.Text);
             Assert.Equal("lloHe", Parameter.Text);
 
-            Choose("AllSelectToolStripMenuItem");
+            Ui.Open(Form, "EditToolStripMenuItem", "AllSelectToolStripMenuItem");
             Assert.Equal(text.TextLength, text.SelectionLength);
 
-            Choose("UndoToolStripMenuItem");
+            Ui.Open(Form, "EditToolStripMenuItem", "UndoToolStripMenuItem");
             Assert.NotEqual("lloHe", text.Text);
         }
 

@@ -70,6 +70,16 @@ namespace FitFontFinder.Tests
 
         public static void Click(object owner, string item) => Get<ToolStripItem>(owner, item).PerformClick();
 
+        /// <summary>Opens the menus along a path, as a click on each would, then clicks its last item.</summary>
+        public static void Open(object owner, params string[] path)
+        {
+            var menus = path.Take(path.Length - 1).Select(name => Get<ToolStripMenuItem>(owner, name)).ToList();
+            menus.ForEach(menu => menu.ShowDropDown());
+            Click(owner, path.Last());
+            menus.Reverse();
+            menus.ForEach(menu => menu.HideDropDown());
+        }
+
         public static FontManager Manager(MainForm form) => Get<FontManager>(form, "FontMng");
 
         public static DataGridView Grid(MainForm form) => Get<DataGridView>(form, "FontDataGridView");
