@@ -46,7 +46,7 @@ namespace FitFontFinder
             // Caps the text box height so the splitter and the grid's minimum share of the panel
             // always stay visible below it.
             this.FontRichTextBox.MaximumSize
-                = new Size(SystemInformation.MaxWindowTrackSize.Width, this.FontPanel.Height - this.PanelSplitter.MinSize - this.PanelSplitter.Height);
+                = new Size(SystemInformation.MaxWindowTrackSize.Width, this.FontPanel.Height - this.PanelSplitter.MinExtra - this.PanelSplitter.Height);
         }
     }
 }

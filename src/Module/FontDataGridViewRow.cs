@@ -124,8 +124,8 @@ namespace FitFontFinder.Module
 			FontStyle fStyle = param.Style;
 
 			using (Font fnt = new Font(FontFamily, param.TextSize, fStyle))
+			using (StringFormat format = new StringFormat())
 			{
-				StringFormat format = new StringFormat();
 				if (param.IsVertical)
 				{
 					format.FormatFlags = StringFormatFlags.DirectionVertical;
@@ -204,9 +204,9 @@ namespace FitFontFinder.Module
 
 		public void ResetImage(FontParameter param)
 		{
-			// The old image is disposed first; the cell then holds a disposed image until
-			// FontImage is set again.
-			FontImage?.Dispose();
+			// The old image stays in the cell until the new one replaces it, so a drawing that
+			// throws leaves the cell with an image it can still paint.
+			Image oldImage = FontImage;
 
 			Bitmap textImage = GetTextImage(param);
 
@@ -253,6 +253,7 @@ namespace FitFontFinder.Module
 				}
 
 				FontImage = rtnImage;
+				oldImage?.Dispose();
 			}
 		}
 

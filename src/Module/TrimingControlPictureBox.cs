@@ -34,13 +34,12 @@ namespace FitFontFinder.Module
 		public Rectangle TrimingArea { get; set; }
 
 		/// <summary>
-		/// Height, not the crop height, is used so the band runs the full control height whatever
-		/// the crop's size.
+		/// Each side band runs the length of its crop edge, plus the band's half-width at both ends.
 		/// </summary>
 		private Rectangle LeftArea => new Rectangle(TrimingArea.Left - DragableAreaSize.Width,
 													TrimingArea.Top - DragableAreaSize.Height,
 													DragableAreaSize.Width * 2,
-													Height + (DragableAreaSize.Height * 2));
+													TrimingArea.Height + (DragableAreaSize.Height * 2));
 
 		private static readonly Color TransBlack = Color.FromArgb(127, Color.Black);
 		private static readonly Color TransWhite = Color.FromArgb(127, Color.White);
@@ -48,17 +47,17 @@ namespace FitFontFinder.Module
 
 		private Rectangle TopArea => new Rectangle(TrimingArea.Left - DragableAreaSize.Width,
 													TrimingArea.Top - DragableAreaSize.Height,
-													Width + (DragableAreaSize.Width * 2),
+													TrimingArea.Width + (DragableAreaSize.Width * 2),
 													DragableAreaSize.Height * 2);
 
 		private Rectangle RightArea => new Rectangle(TrimingArea.Right - DragableAreaSize.Width,
 													 TrimingArea.Top - DragableAreaSize.Height,
 													 DragableAreaSize.Width * 2,
-													 Height + (DragableAreaSize.Height * 2));
+													 TrimingArea.Height + (DragableAreaSize.Height * 2));
 
 		private Rectangle BottomArea => new Rectangle(TrimingArea.Left - DragableAreaSize.Width,
             										  TrimingArea.Bottom - DragableAreaSize.Height,
-            										  Width + (DragableAreaSize.Width * 2),
+            										  TrimingArea.Width + (DragableAreaSize.Width * 2),
             										  DragableAreaSize.Height * 2);
 
 		/// <summary>
