@@ -883,23 +883,22 @@ namespace FitFontFinder
             //左クリック
             if (e.Button == System.Windows.Forms.MouseButtons.Left)
             {
-                // Column indexes follow the designer order: 0 install, 1 favourite, 2 name, 3
-                // image, 4 hide, 5 delete.
+                // Column indexes follow the designer order, which the row's cell order matches.
                 switch (e.ColumnIndex)
                 {
                     //項目
-                    case 2:
-                    case 3:
+                    case FontDataGridViewRow.FontNameColumnIndex:
+                    case FontDataGridViewRow.FontImageColumnIndex:
                         break;
                     //インストール列
-                    case 0:
+                    case FontDataGridViewRow.InstallColumnIndex:
                         //すでにインストール済みなら処理しない
                         if (Row.Installed) break;
                         //インストール
                         Row.Installed = FontManager.InstallFont(Row.FontName, Row.SourceFile);
                         break;
                     //お気に入り列
-                    case 1:
+                    case FontDataGridViewRow.FavoriteColumnIndex:
                         //お気に入りフラグを反転
                         Row.IsFavorite = !Row.IsFavorite;
                         // Changing a favourite re-sorts the rows, so the images are redrawn and
@@ -911,7 +910,7 @@ namespace FitFontFinder
                         FontDataGridView.FirstDisplayedScrollingRowIndex = 0;
                         break;
                     //非表示列
-                    case 4:
+                    case FontDataGridViewRow.HideColumnIndex:
                         if (MessageBox.Show(Row.FontName + "\nこのフォントを非表示にしますか？", ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2)
                             != DialogResult.Yes)
                         {
@@ -921,7 +920,7 @@ namespace FitFontFinder
                         Row.Visible = false;
                         break;
                     //削除列
-                    case 5:
+                    case FontDataGridViewRow.DeleteColumnIndex:
                         // Only fonts that are not installed can be removed from the list; clicking
                         // this column on an installed font does nothing.
                         if (!Row.Installed)
