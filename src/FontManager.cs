@@ -58,14 +58,14 @@ namespace FitFontFinder
                 item.IsFavorite = settings.FavoriteFontNames.Contains(item.FontName);
             }
 
-            var result = new List<string>();
+            var errorFiles = new List<string>();
             // Files are collected for removal and removed after the loop, because removing from
             // AddingFiles while enumerating it would throw.
             foreach (var file in settings.AddingFiles)
             {
                 if (!File.Exists(file))
                 {
-                    result.Add(file);
+                    errorFiles.Add(file);
                     continue;
                 }
 
@@ -76,7 +76,7 @@ namespace FitFontFinder
                 if (collection.Families.Length != 1)
                 {
                     collection.Dispose();
-                    result.Add(file);
+                    errorFiles.Add(file);
                     continue;
                 }
 
@@ -91,12 +91,12 @@ namespace FitFontFinder
                 else
                 {
                     collection.Dispose();
-                    result.Add(file);
+                    errorFiles.Add(file);
                 }
             }
 
             //Cleanup
-            foreach (var path in result)
+            foreach (var path in errorFiles)
             {
                 //エラーが置きたファイルはリストから削除しておく
                 settings.AddingFiles.Remove(path);
@@ -147,9 +147,9 @@ namespace FitFontFinder
 
         public bool LoadFontFiles(string[] files)
         {
-            var result1 = "";
-            var result2 = "";
-            var result3 = "";
+            var failedFiles = "";
+            var addedFonts = "";
+            var skippedFonts = "";
             var settings = Properties.Settings.Default;
             // Failed and duplicate files are only reported; unlike the startup load, they never
             // enter AddingFiles.
@@ -160,7 +160,7 @@ namespace FitFontFinder
                 if (collection.Families.Length != 1)
                 {
                     collection.Dispose();
-                    result1 += path + "\n";
+                    failedFiles += path + "\n";
                     continue;
                 }
 
@@ -169,37 +169,37 @@ namespace FitFontFinder
                 {
                     AllFontItems.Add(new FontDataGridViewRow(f, path));
                     FontCollections.Add(collection);
-                    result2 += f.Name + "\n";
+                    addedFonts += f.Name + "\n";
                     // Only files that produced a new row are remembered for the next session.
                     settings.AddingFiles.Add(path);
                 }
                 else
                 {
                     collection.Dispose();
-                    result3 += f.Name + "\n";
+                    skippedFonts += f.Name + "\n";
                 }
             }
             // Up to three message boxes appear: unreadable files, added fonts, then skipped
             // duplicates.
-            if (0 < result1.Length)
+            if (0 < failedFiles.Length)
             {
-                result1 = result1.TrimEnd();
-                MessageBox.Show("以下のファイルは正常に読み込めませんでした。\n" + result1, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                failedFiles = failedFiles.TrimEnd();
+                MessageBox.Show("以下のファイルは正常に読み込めませんでした。\n" + failedFiles, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            if (0 < result2.Length)
+            if (0 < addedFonts.Length)
             {
-                result2 = result2.TrimEnd();
-                MessageBox.Show("以下のフォントを追加しました。\n\n" + result2, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                addedFonts = addedFonts.TrimEnd();
+                MessageBox.Show("以下のフォントを追加しました。\n\n" + addedFonts, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
-            if (0 < result3.Length)
+            if (0 < skippedFonts.Length)
             {
-                result3 = result3.TrimEnd();
-                MessageBox.Show("以下のフォントはすでに存在するため読み込みをスキップしました。\n\n" + result3, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
+                skippedFonts = skippedFonts.TrimEnd();
+                MessageBox.Show("以下のフォントはすでに存在するため読み込みをスキップしました。\n\n" + skippedFonts, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
 
             // True only when at least one row was added, which tells the caller the grid needs
             // refreshing.
-            return (0 < result2.Length);
+            return (0 < addedFonts.Length);
         }
 
         /// <summary>
