@@ -133,8 +133,7 @@ namespace FitFontFinder {
         /// toggles Flip, so four calls in a row land on the flipped form of the starting rotation.
         /// </summary>
         public void SetNextRotateFilp() {
-            RotateType nextRotate = Rotate + 1;
-            this.Rotate = nextRotate;
+            Rotate++;
             // Relies on Rotate270 being the last rotation value, since the increment above can
             // step past it before the wrap.
             if ( Rotate > RotateType.Rotate270 ) {

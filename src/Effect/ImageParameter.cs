@@ -55,13 +55,13 @@ namespace FitFontFinder.Effect
             ofd.Filter = ImageFilter + "|" + AllFilter;
             ofd.FilterIndex = 1;
 
-            using (var df = ofd)
+            using (ofd)
             {
-                if (df.ShowDialog() == DialogResult.OK)
+                if (ofd.ShowDialog() == DialogResult.OK)
                 {
                     // Loads into a temporary parameter so the current image stays unchanged if
                     // loading or trimming is cancelled.
-                    var p = new ImageParameter(df.FileName);
+                    var p = new ImageParameter(ofd.FileName);
 
                     if (p.SourceImage == null)
                     {
@@ -78,7 +78,7 @@ namespace FitFontFinder.Effect
                         // temporary's image then belongs to this object.
                         SourceImage?.Dispose();
                         SourceImage = p.SourceImage;
-                        FilePath = df.FileName;
+                        FilePath = ofd.FileName;
                         Triming = p.Triming;
                         Opacity = p.Opacity;
                         UpdateAdjustImage();
